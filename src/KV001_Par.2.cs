@@ -21,6 +21,10 @@ namespace KV001Terminal
             // The program settings are saved every time the window closes, whichever way it is
             // closed, including through the exit menu item. The path is relative, so the file
             // lands under the process working directory.
+            Module1.ComNum = cbComNum.Text;
+            Module1.ComBaud = cbComBaud.Text;
+            Module1.ComAdr = lblComAdr.Text;
+            Module1.Ver = cbVer.Text;
             Module1.SavePrgPar("Files/prg_set.par");
         }
 
