@@ -171,13 +171,13 @@ namespace KV001Terminal
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
         protected override void Dispose(bool c)
         {
-            // When c is true the extra cleanup in ktp runs first, and the finally block makes sure
-            // the base form still disposes even if ktp throws.
+            // When c is true the extra cleanup in DisposeComponents runs first, and the finally
+            // block makes sure the base form still disposes even if DisposeComponents throws.
             if (c)
             {
                 try
                 {
-                    ktp();
+                    DisposeComponents();
                 }
                 finally
                 {
@@ -186,7 +186,7 @@ namespace KV001Terminal
             }
             else
             {
-                // With c false only the base class cleanup runs, and ktp is skipped.
+                // With c false only the base class cleanup runs, and DisposeComponents is skipped.
                 base.Dispose(false);
             }
         }

@@ -421,7 +421,8 @@ namespace KV001Terminal
 
         /// <summary>
         /// Owner of the non-control components created by the designer. It stays null until
-        /// InitializeComponent creates it, which is why ktp checks for null before disposing.
+        /// InitializeComponent creates it, which is why DisposeComponents checks for null before
+        /// disposing.
         /// </summary>
         IContainer components;
 
@@ -458,7 +459,7 @@ namespace KV001Terminal
         /// dialogs, when InitializeComponent adds them there. The null check covers the case where
         /// the container was never created, so calling this early or twice does not throw.
         /// </summary>
-        void ktp()
+        void DisposeComponents()
         {
             if (components != null)
             {
