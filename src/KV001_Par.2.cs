@@ -164,16 +164,15 @@ namespace KV001Terminal
         /// <summary>
         ///     Очистка всех используемых ресурсов.
         /// </summary>
-        /// <param name="c">
+        /// <param name="disposing">
         ///     Истинно, если управляемый ресурс должен быть удален; иначе
         ///     ложно.
         /// </param>
-        [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-        protected override void Dispose(bool c)
+        protected override void Dispose(bool disposing)
         {
-            // When c is true the extra cleanup in DisposeComponents runs first, and the finally
-            // block makes sure the base form still disposes even if DisposeComponents throws.
-            if (c)
+            // When disposing is true the extra cleanup in DisposeComponents runs first, and the
+            // finally block makes sure the base form still disposes even if DisposeComponents throws.
+            if (disposing)
             {
                 try
                 {
@@ -186,7 +185,8 @@ namespace KV001Terminal
             }
             else
             {
-                // With c false only the base class cleanup runs, and DisposeComponents is skipped.
+                // With disposing false only the base class cleanup runs, and DisposeComponents is
+                // skipped.
                 base.Dispose(false);
             }
         }
