@@ -262,8 +262,9 @@ namespace KV001Terminal
         private System.Windows.Forms.Label lbl1_09Dw;
         private System.Windows.Forms.Label label35;
         /// <summary>
-        /// The On/Off panel pairs below appear to act as section tabs for recipes, feeding,
-        /// parameters and calibration. Only one state of each pair should be visible at a time.
+        /// The On/Off panel pairs below are hidden picture templates for the section tabs that
+        /// follow them (recipes, feeding, parameters and calibration): the active tab copies the
+        /// On picture, every other tab the Off picture.
         /// </summary>
         private System.Windows.Forms.Panel pnlRecOn;
         private System.Windows.Forms.Panel pnlRecOff;
